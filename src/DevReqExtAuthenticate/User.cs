@@ -1,0 +1,84 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
+{
+    // xmldox {{{
+    /// <summary>
+    /// Userクラスです。
+    /// </summary>
+    // }}}
+    public class User
+    {
+
+        private string m_Name;
+
+
+        // xmldox {{{
+        /// <summary>
+        /// Userのコンストラクタです。
+        /// </summary>
+        // }}}
+        public User()
+        {
+        }
+
+
+        // xmldox {{{
+        /// <summary>
+        /// クローンを作成します。
+        /// </summary>
+        /// <returns>User</returns>
+        // }}}
+        public User Clone()
+        {
+            User sv = new User();
+            sv.Name = m_Name;
+
+            return sv;
+        }
+
+
+        // xmldox {{{
+        /// <summary>
+        /// インスタンスが等しいか判定します。
+        /// </summary>
+        /// <param name="obj">比較対象</param>
+        /// <returns>false：等しくない true：等しい</returns>
+        // }}}
+        public bool Equals(User obj)
+        {
+            if (obj != null)
+            {
+                if (m_Name == null && obj.Name != null ||
+                    m_Name != null && obj.Name == null)
+                {
+                    return false;
+                }
+                if (m_Name != null && obj.Name != null &&
+                    !(obj.Name.Equals(m_Name)))
+                {
+                    return false;
+                }
+
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+
+        // xmldox {{{
+        /// <summary>
+        /// プロパティ：Name
+        /// </summary>
+        // }}}
+        public string Name
+        {
+            set { m_Name = value; }
+            get { return m_Name; }
+        }
+    }
+}
