@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.UserPropertiesNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.ExtProperty;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 

@@ -4,7 +4,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.MessageNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.Common;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevResExtSetDefaultApplicationNS
 {

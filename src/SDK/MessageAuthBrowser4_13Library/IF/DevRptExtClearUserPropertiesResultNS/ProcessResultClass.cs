@@ -2,7 +2,6 @@ using System;
 
 using BoxInformationNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUserPropertiesResultNS.BoxInformation;
 using CacheInformationNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUserPropertiesResultNS.CacheInformation;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.Common;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUserPropertiesResultNS
 {

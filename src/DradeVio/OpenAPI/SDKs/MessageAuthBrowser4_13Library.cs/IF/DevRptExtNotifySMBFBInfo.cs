@@ -3,18 +3,8 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.ApplicationRegistrationResultNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.CustomValueNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifySMBFBInfoNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.BooleanValueNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.DateTimeValueNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.DateValueNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.DecimalValueNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.IntegerValueNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.StringValueNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.TimeValueNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.ValueDetailStatusNS;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF.Common.ValueStatusNS;
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifySMBFBInfoNS
 {
 	/// <summary>DevRptExtNotifySMBFBInfoNS.ApplicationRegistration</summary>

@@ -1,0 +1,83 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
+{
+    // xmldox {{{
+    /// <summary>
+    /// ApplicationRegistrationクラスです。
+    /// </summary>
+    // }}}
+    public class ApplicationRegistration
+    {
+        private string m_Node;
+
+
+        // xmldox {{{
+        /// <summary>
+        /// ApplicationRegistrationのコンストラクタです。
+        /// </summary>
+        // }}}
+        public ApplicationRegistration()
+        {
+        }
+
+
+        // xmldox {{{
+        /// <summary>
+        /// クローンを作成します。
+        /// </summary>
+        /// <returns>ApplicationRegistration</returns>
+        // }}}
+        public ApplicationRegistration Clone()
+        {
+            ApplicationRegistration sv = new ApplicationRegistration();
+            sv.Node = m_Node;
+
+            return sv;
+        }
+
+
+        // xmldox {{{
+        /// <summary>
+        /// インスタンスが等しいか判定します。
+        /// </summary>
+        /// <param name="obj">比較対象</param>
+        /// <returns>false：等しくない true：等しい</returns>
+        // }}}
+        public bool Equals(ApplicationRegistration obj)
+        {
+            if (obj != null)
+            {
+                if (m_Node == null && obj.Node != null ||
+                    m_Node != null && obj.Node == null)
+                {
+                    return false;
+                }
+                if (m_Node != null && obj.Node != null &&
+                    !(obj.Node.Equals(m_Node)))
+                {
+                    return false;
+                }
+
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+
+        // xmldox {{{
+        /// <summary>
+        /// プロパティ：Node
+        /// </summary>
+        // }}}
+        public string Node
+        {
+            set { m_Node = value; }
+            get { return m_Node; }
+        }
+    }
+}

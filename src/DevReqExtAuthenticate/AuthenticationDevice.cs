@@ -1,0 +1,56 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
+{
+    // xmldox {{{
+    /// <summary>
+    /// AuthenticationDevice class.
+    /// </summary>
+    // }}}
+    public class AuthenticationDevice
+    {
+        // xmldox {{{
+        /// <summary>
+        /// Constructor of AuthenticationDevice.
+        /// </summary>
+        // }}}
+        public AuthenticationDevice()
+        {
+        }
+
+
+        // xmldox {{{
+        /// <summary>
+        /// Create a clone.
+        /// </summary>
+        /// <returns>AuthenticationDevice</returns>
+        // }}}
+        public AuthenticationDevice Clone()
+        {
+            AuthenticationDevice sv = new AuthenticationDevice();
+
+            return sv;
+        }
+
+
+        // xmldox {{{
+        /// <summary>
+        /// Check whether the instances are equal.
+        /// </summary>
+        /// <param name="obj">Target to be compared.</param>
+        /// <returns>false: not equal true: equal</returns>
+        // }}}
+        public bool Equals(AuthenticationDevice obj)
+        {
+            if (obj != null)
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+    }
+}
