@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 
@@ -116,6 +117,71 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevResExtAuthenti
         public string RegistPanelMessage {
             get { return this.m_RegistPanelMessage; }
             set { this.m_RegistPanelMessage = value; }
+        }
+
+    }
+
+    /// <summary>
+    /// Response message the application returns to the device for DevReqExtAuthenticate.
+    /// </summary>
+    public class DevResExtAuthenticate : DataModelsBase
+    {
+        // these are correspond to elements of response XML
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+        private AuthenticationState m_AuthenticationState;
+        private CostCenter m_CostCenter;
+
+        /// <summary>
+        /// Constructor of this class.
+        /// </summary>
+        public DevResExtAuthenticate()
+        {
+            m_FunctionVersion = null;
+            m_Result = null;
+            m_AuthenticationState = null;
+            m_CostCenter = null;
+        }
+
+        /// <summary>
+        /// Serializes own contents into XML string.
+        /// </summary>
+        /// <returns>XML string of this class contents.</returns>
+        public string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        /// <summary>
+        /// Property of element : FunctionVersion
+        /// </summary>
+        public FunctionVersion FunctionVersion {
+            get { return this.m_FunctionVersion; }
+            set { this.m_FunctionVersion = value; }
+        }
+
+        /// <summary>
+        /// Property of element : Result
+        /// </summary>
+        public Result Result {
+            get { return this.m_Result; }
+            set { this.m_Result = value; }
+        }
+
+        /// <summary>
+        /// Property of element : AuthenticationState
+        /// </summary>
+        public AuthenticationState AuthenticationState {
+            get { return this.m_AuthenticationState; }
+            set { this.m_AuthenticationState = value; }
+        }
+
+        /// <summary>
+        /// Property of element : CostCenter
+        /// </summary>
+        public CostCenter CostCenter {
+            get { return this.m_CostCenter; }
+            set { this.m_CostCenter = value; }
         }
 
     }

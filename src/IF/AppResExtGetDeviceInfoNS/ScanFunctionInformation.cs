@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDeviceInfoNS
+{
+    /// <summary>
+    /// ScanFunctionInformation element of the device information.
+    /// </summary>
+    public class ScanFunctionInformation
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ScanFunctionInformation()
+        {
+        }
+
+        /// <summary>
+        /// Deep copy
+        /// </summary>
+        /// <returns>ScanFunctionInformation</returns>
+        public ScanFunctionInformation Clone()
+        {
+            ScanFunctionInformation data = new ScanFunctionInformation();
+            return data;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetScreenNS
+{
+    // xmldox {{{
+    /// <summary>
+    /// Request message with which the device requests the screen to display.
+    /// </summary>
+    // }}}
+    public class DevReqExtGetScreen : DataModelsBase
+    {
+        private FunctionVersion m_FunctionVersion;
+
+        // xmldox {{{
+        /// <summary>
+        /// Constructor of DevReqExtGetScreen.
+        /// </summary>
+        // }}}
+        public DevReqExtGetScreen()
+        {
+            // Initialize the properties
+            m_FunctionVersion = null;
+        }
+
+        // xmldox {{{
+        /// <summary>
+        /// Serializes DevReqExtGetScreen into an XML string.
+        /// </summary>
+        // }}}
+        public string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        // xmldox {{{
+        /// <summary>
+        /// Property: FunctionVersion
+        /// </summary>
+        // }}}
+        public FunctionVersion FunctionVersion
+        {
+            set { m_FunctionVersion = value; }
+            get { return m_FunctionVersion; }
+        }
+    }
+}
