@@ -25,7 +25,7 @@ namespace MessageAuthBrowser4_13Library.Tests
 
             string xml = request.XmlSerialize();
             AppReqExtClearUserProperties back = new AppReqExtClearUserProperties().XmlDeserialize(xml);
-            Assert.StartsWith("<?xml", xml);
+            Assert.StartsWith("<AppReqExtClearUserProperties", xml);
             Assert.True(back.Equals(request));
             Assert.Equal("bob", back.UserList.User[1].ID);
 

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Text;
+using System.Xml;
 using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
@@ -23,11 +25,13 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
         public string XmlSerialize()
         {
             XmlSerializer serializer = new XmlSerializer(this.GetType());
-            using (StringWriter writer = new StringWriter())
+            StringBuilder builder = new StringBuilder();
+            // No XML declaration: the text is sent as UTF-8, so it must not claim another encoding.
+            using (XmlWriter writer = XmlWriter.Create(builder, new XmlWriterSettings { OmitXmlDeclaration = true, Indent = true }))
             {
                 serializer.Serialize(writer, this);
-                return writer.ToString();
             }
+            return builder.ToString();
         }
 
         /// <summary>
