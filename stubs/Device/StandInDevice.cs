@@ -16,8 +16,6 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Logging;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.Stubs.Device
@@ -138,11 +136,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.Stubs.Device
             switch (reader.LocalName)
             {
                 case "AppReqExtConfirm":
-                    IF.AppReqExtConfirmNS.AppReqExtConfirm confirm = new IF.AppReqExtConfirmNS.AppReqExtConfirm().XmlDeserialize(body);
-                    IF.AppResExtConfirmNS.AppResExtConfirm confirmed = new IF.AppResExtConfirmNS.AppResExtConfirm();
-                    confirmed.FunctionVersion = confirm.FunctionVersion;
-                    confirmed.Result = NewResult("1");
-                    return confirmed;
+                    return new IF.AppResExtConfirmNS.AppResExtConfirm { FunctionVersion = new IF.AppReqExtConfirmNS.AppReqExtConfirm().XmlDeserialize(body).FunctionVersion, Result = NewResult("1") };
                 case "AppReqExtGetDeviceInfo":
                     IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo getDeviceInfo = new IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo().XmlDeserialize(body);
                     IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo deviceInfo = new IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
@@ -179,17 +173,9 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.Stubs.Device
                     }
                     return loggedOut;
                 case "AppReqExtChangeAuthenticationSetting":
-                    IF.AppReqExtChangeAuthenticationSettingNS.AppReqExtChangeAuthenticationSetting change = new IF.AppReqExtChangeAuthenticationSettingNS.AppReqExtChangeAuthenticationSetting().XmlDeserialize(body);
-                    IF.AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting changed = new IF.AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting();
-                    changed.FunctionVersion = change.FunctionVersion;
-                    changed.Result = NewResult("1");
-                    return changed;
+                    return new IF.AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting { FunctionVersion = new IF.AppReqExtChangeAuthenticationSettingNS.AppReqExtChangeAuthenticationSetting().XmlDeserialize(body).FunctionVersion, Result = NewResult("1") };
                 case "AppReqExtClearUserProperties":
-                    IF.AppReqExtClearUserPropertiesNS.AppReqExtClearUserProperties clear = new IF.AppReqExtClearUserPropertiesNS.AppReqExtClearUserProperties().XmlDeserialize(body);
-                    IF.AppResExtClearUserPropertiesNS.AppResExtClearUserProperties cleared = new IF.AppResExtClearUserPropertiesNS.AppResExtClearUserProperties();
-                    cleared.FunctionVersion = clear.FunctionVersion;
-                    cleared.Result = NewResult("1");
-                    return cleared;
+                    return new IF.AppResExtClearUserPropertiesNS.AppResExtClearUserProperties { FunctionVersion = new IF.AppReqExtClearUserPropertiesNS.AppReqExtClearUserProperties().XmlDeserialize(body).FunctionVersion, Result = NewResult("1") };
                 case "AppReqExtGetUserProperties":
                     IF.AppReqExtGetUserPropertiesNS.AppReqExtGetUserProperties getUserProperties = new IF.AppReqExtGetUserPropertiesNS.AppReqExtGetUserProperties().XmlDeserialize(body);
                     IF.AppResExtGetUserPropertiesNS.AppResExtGetUserProperties userProperties = new IF.AppResExtGetUserPropertiesNS.AppResExtGetUserProperties();
@@ -198,35 +184,15 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.Stubs.Device
                     userProperties.GetDetailType = getUserProperties.GetDetailType;
                     return userProperties;
                 case "AppReqExtChangeScreen":
-                    IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen changeScreen = new IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen().XmlDeserialize(body);
-                    IF.AppResExtChangeScreenNS.AppResExtChangeScreen screenChanged = new IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
-                    screenChanged.FunctionVersion = changeScreen.FunctionVersion;
-                    screenChanged.Result = NewResult("1");
-                    return screenChanged;
+                    return new IF.AppResExtChangeScreenNS.AppResExtChangeScreen { FunctionVersion = new IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen().XmlDeserialize(body).FunctionVersion, Result = NewResult("1") };
                 case "AppReqExtNotifyAuthenticate":
-                    IF.AppReqExtNotifyAuthenticateNS.AppReqExtNotifyAuthenticate notify = new IF.AppReqExtNotifyAuthenticateNS.AppReqExtNotifyAuthenticate().XmlDeserialize(body);
-                    IF.AppResExtNotifyAuthenticateNS.AppResExtNotifyAuthenticate notified = new IF.AppResExtNotifyAuthenticateNS.AppResExtNotifyAuthenticate();
-                    notified.FunctionVersion = notify.FunctionVersion;
-                    notified.Result = NewResult("1");
-                    return notified;
+                    return new IF.AppResExtNotifyAuthenticateNS.AppResExtNotifyAuthenticate { FunctionVersion = new IF.AppReqExtNotifyAuthenticateNS.AppReqExtNotifyAuthenticate().XmlDeserialize(body).FunctionVersion, Result = NewResult("1") };
                 case "AppReqExtCloseCostCenterResetScreen":
-                    IF.AppReqExtCloseCostCenterResetScreenNS.AppReqExtCloseCostCenterResetScreen close = new IF.AppReqExtCloseCostCenterResetScreenNS.AppReqExtCloseCostCenterResetScreen().XmlDeserialize(body);
-                    IF.AppResExtCloseCostCenterResetScreenNS.AppResExtCloseCostCenterResetScreen closed = new IF.AppResExtCloseCostCenterResetScreenNS.AppResExtCloseCostCenterResetScreen();
-                    closed.FunctionVersion = close.FunctionVersion;
-                    closed.Result = NewResult("1");
-                    return closed;
+                    return new IF.AppResExtCloseCostCenterResetScreenNS.AppResExtCloseCostCenterResetScreen { FunctionVersion = new IF.AppReqExtCloseCostCenterResetScreenNS.AppReqExtCloseCostCenterResetScreen().XmlDeserialize(body).FunctionVersion, Result = NewResult("1") };
                 case "AppReqExtResetCostCenter":
-                    IF.AppReqExtResetCostCenterNS.AppReqExtResetCostCenter reset = new IF.AppReqExtResetCostCenterNS.AppReqExtResetCostCenter().XmlDeserialize(body);
-                    IF.AppResExtResetCostCenterNS.AppResExtResetCostCenter resetDone = new IF.AppResExtResetCostCenterNS.AppResExtResetCostCenter();
-                    resetDone.FunctionVersion = reset.FunctionVersion;
-                    resetDone.Result = NewResult("1");
-                    return resetDone;
+                    return new IF.AppResExtResetCostCenterNS.AppResExtResetCostCenter { FunctionVersion = new IF.AppReqExtResetCostCenterNS.AppReqExtResetCostCenter().XmlDeserialize(body).FunctionVersion, Result = NewResult("1") };
                 case "AppReqExtUserLogout":
-                    IF.AppReqExtUserLogoutNS.AppReqExtUserLogout userLogout = new IF.AppReqExtUserLogoutNS.AppReqExtUserLogout().XmlDeserialize(body);
-                    IF.AppResExtUserLogoutNS.AppResExtUserLogout userLoggedOut = new IF.AppResExtUserLogoutNS.AppResExtUserLogout();
-                    userLoggedOut.FunctionVersion = userLogout.FunctionVersion;
-                    userLoggedOut.Result = NewResult("1");
-                    return userLoggedOut;
+                    return new IF.AppResExtUserLogoutNS.AppResExtUserLogout { FunctionVersion = new IF.AppReqExtUserLogoutNS.AppReqExtUserLogout().XmlDeserialize(body).FunctionVersion, Result = NewResult("1") };
                 default:
                     return null;
             }
