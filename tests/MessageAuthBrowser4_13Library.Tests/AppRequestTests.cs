@@ -1,4 +1,5 @@
 using System;
+using System.Security.Cryptography.X509Certificates;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AddressInfoNS;
@@ -171,10 +172,13 @@ namespace MessageAuthBrowser4_13Library.Tests
         }
 
         [Fact]
-        public void RequestsGoOverHttpsWhenSendSettingSsl()
+        public void RequestsGoOverHttpsWhenSendSettingSslToATrustedDeviceOnly()
         {
             int port = TestDevice.FreePort();
-            using (StandInDevice device = new StandInDevice(port, "http://127.0.0.1:1/", TestDevice.CertificateFile(), "SECURE-1", "1", "0"))
+            string certificateFile = TestDevice.CertificateFile();
+            using (StandInDevice device = new StandInDevice(port, "http://127.0.0.1:1/", certificateFile, "SECURE-1", "1", "0"))
+            using (X509Certificate2 certificate = X509CertificateLoader.LoadPkcs12FromFile(certificateFile, null))
+            using (X509Store store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
             {
                 device.Start();
                 DeviceCommunicationSetting setting = TestDevice.Setting(port, TestDevice.FreePort());
@@ -182,8 +186,20 @@ namespace MessageAuthBrowser4_13Library.Tests
                 setting.SendSetting.SslProtocol = SslProtocolType.Tls12;
                 using (MainControlManager manager = TestDevice.Manager("127.0.0.1", setting))
                 {
-                    Assert.Equal("1", manager.GetDeviceInfo().TotalStatus);
-                    Assert.Equal("SECURE-1", manager.DeviceInfo.DeviceInformation.DeviceID);
+                    // A certificate this machine does not trust is refused.
+                    Assert.ThrowsAny<SDKLibraryException>(() => manager.GetDeviceInfo());
+
+                    store.Open(OpenFlags.ReadWrite);
+                    store.Add(certificate);
+                    try
+                    {
+                        Assert.Equal("1", manager.GetDeviceInfo().TotalStatus);
+                        Assert.Equal("SECURE-1", manager.DeviceInfo.DeviceInformation.DeviceID);
+                    }
+                    finally
+                    {
+                        store.Remove(certificate);
+                    }
                 }
             }
         }

@@ -52,6 +52,9 @@ namespace MessageAuthBrowser4_13Library.Tests
             using (RSA rsa = RSA.Create(2048))
             {
                 CertificateRequest request = new CertificateRequest("CN=localhost", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                SubjectAlternativeNameBuilder names = new SubjectAlternativeNameBuilder();
+                names.AddIpAddress(IPAddress.Loopback);
+                request.CertificateExtensions.Add(names.Build());
                 using (X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1)))
                 {
                     string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pfx");

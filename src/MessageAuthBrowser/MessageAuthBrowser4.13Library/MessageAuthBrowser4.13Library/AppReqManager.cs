@@ -166,8 +166,6 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
                 if (sendSetting.Ssl)
                 {
                     handler.SslProtocols = GetSslProtocols(sendSetting.SslProtocol);
-                    // The MFP's certificate is self-signed.
-                    handler.ServerCertificateCustomValidationCallback = HttpClientHandler.DangerousAcceptAnyServerCertificateValidator;
                 }
 
                 StringContent content = new StringContent(inputData.XmlSerialize(), Encoding.UTF8, "text/xml");
