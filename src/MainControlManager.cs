@@ -444,8 +444,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
         {
             if (ipAddress == null)
             {
-                SDKLibraryArgumentNullException sdkLibraryArgumentNullException = new SDKLibraryArgumentNullException("address");
-                throw sdkLibraryArgumentNullException;
+                throw new SDKLibraryArgumentNullException("address");
             }
 
             this.m_Configuration.AddressInfo = new AddressInfo();
@@ -461,14 +460,12 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
         {
             if (addressInfo == null)
             {
-                SDKLibraryArgumentNullException sdkLibraryArgumentNullException = new SDKLibraryArgumentNullException("addressInfo");
-                throw sdkLibraryArgumentNullException;
+                throw new SDKLibraryArgumentNullException("addressInfo");
             }
 
 			if(addressInfo.IPAddress == null) 
 			{
-				SDKLibraryArgumentNullException sdkLibraryArgumentNullException = new SDKLibraryArgumentNullException("addressInfo.IPAddress");
-				throw sdkLibraryArgumentNullException;
+				throw new SDKLibraryArgumentNullException("addressInfo.IPAddress");
 			}
 
             this.m_Configuration.AddressInfo = addressInfo;
@@ -484,22 +481,19 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
             // Check parameter.
             if (commonLibrarySetting == null)
             {
-                SDKLibraryArgumentNullException sdkLibraryArgumentNullException = new SDKLibraryArgumentNullException("commonLibrarySetting");
-                throw sdkLibraryArgumentNullException;
+                throw new SDKLibraryArgumentNullException("commonLibrarySetting");
             }
 
             // Check parameter.
             if (commonLibrarySetting.LogInfo == null)
             {
-                SDKLibraryArgumentNullException sdkLibraryArgumentNullException = new SDKLibraryArgumentNullException("commonLibrarySetting.LogInfo");
-                throw sdkLibraryArgumentNullException;
+                throw new SDKLibraryArgumentNullException("commonLibrarySetting.LogInfo");
             }
 
             // Check parameter.
             if (commonLibrarySetting.LogInfo.OutputFolder == null)
             {
-                SDKLibraryArgumentNullException sdkLibraryArgumentNullException = new SDKLibraryArgumentNullException("commonLibrarySetting.LogInfo.OutputFolder");
-                throw sdkLibraryArgumentNullException;
+                throw new SDKLibraryArgumentNullException("commonLibrarySetting.LogInfo.OutputFolder");
             }
 
             try
@@ -861,7 +855,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
 
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 SDKLibraryInvalidOperationException sdkLibraryInvalidOperationException = new SDKLibraryInvalidOperationException("When ANY_DEVICE is specified, this method cannot be used.");
                 // Log (Fatal)
@@ -979,7 +973,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
 
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 SDKLibraryInvalidOperationException sdkLibraryInvalidOperationException = new SDKLibraryInvalidOperationException("When ANY_DEVICE is specified, this method cannot be used.");
                 // Log (Fatal)
@@ -1119,7 +1113,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
 
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 SDKLibraryInvalidOperationException sdkLibraryInvalidOperationException = new SDKLibraryInvalidOperationException("When ANY_DEVICE is specified, this method cannot be used.");
                 // Log (Fatal)
@@ -1205,7 +1199,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
 
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 SDKLibraryInvalidOperationException sdkLibraryInvalidOperationException = new SDKLibraryInvalidOperationException("When ANY_DEVICE is specified, this method cannot be used.");
                 // Log (Fatal)
@@ -1291,7 +1285,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
 
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 SDKLibraryInvalidOperationException sdkLibraryInvalidOperationException = new SDKLibraryInvalidOperationException("When ANY_DEVICE is specified, this method cannot be used.");
                 // Log (Fatal)
@@ -1377,7 +1371,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
 
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 string errorMessage = "When ANY_DEVICE is specified, this method cannot be used. ";
                 // Log (Fatal)
@@ -1463,7 +1457,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
 
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 SDKLibraryInvalidOperationException sdkLibraryInvalidOperationException = new SDKLibraryInvalidOperationException("When ANY_DEVICE is specified, this method cannot be used.");
                 // Log (Fatal)
@@ -1549,7 +1543,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
 
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 SDKLibraryInvalidOperationException sdkLibraryInvalidOperationException = new SDKLibraryInvalidOperationException("When ANY_DEVICE is specified, this method cannot be used.");
                 // Log (Fatal)
@@ -1630,10 +1624,8 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
         /// <exception cref="SDKLibraryException">When the internal error occurs and can not identify the cause.</exception>
         public StatusInfo AppReqExtChangeScreen(AppReqExtChangeScreen inputData, ref AppResExtChangeScreen outputData)
         {
-            System.Reflection.MethodInfo methodInfo = System.Reflection.MethodInfo.GetCurrentMethod() as System.Reflection.MethodInfo;
-
             // Log (Trace)
-            SDKTrace.Trace("Call " + methodInfo.Name + " Method", m_MFPLogInfo);
+            SDKTrace.Trace("Call " + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // Check ANY_DEVICE specification.
             CheckAppReqParameter(inputData);
@@ -1693,10 +1685,8 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
         /// <exception cref="SDKLibraryException">When the internal error occurs and can not identify the cause.</exception>
         public StatusInfo AppReqExtNotifyAuthenticate(AppReqExtNotifyAuthenticate inputData, ref AppResExtNotifyAuthenticate outputData)
         {
-            System.Reflection.MethodInfo methodInfo = System.Reflection.MethodInfo.GetCurrentMethod() as System.Reflection.MethodInfo;
-
             // Log (Trace)
-            SDKTrace.Trace("Call " + methodInfo.Name + " Method", m_MFPLogInfo);
+            SDKTrace.Trace("Call " + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // Check ANY_DEVICE specification.
             CheckAppReqParameter(inputData);
@@ -1756,10 +1746,8 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
         /// <exception cref="SDKLibraryException">When the internal error occurs and can not identify the cause.</exception>
         public StatusInfo AppReqExtCloseCostCenterResetScreen(AppReqExtCloseCostCenterResetScreen inputData, ref AppResExtCloseCostCenterResetScreen outputData)
         {
-            System.Reflection.MethodInfo methodInfo = System.Reflection.MethodInfo.GetCurrentMethod() as System.Reflection.MethodInfo;
-
             // Log (Trace)
-            SDKTrace.Trace("Call " + methodInfo.Name + " Method", m_MFPLogInfo);
+            SDKTrace.Trace("Call " + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // Check ANY_DEVICE specification.
             CheckAppReqParameter(inputData);
@@ -1819,10 +1807,8 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
         /// <exception cref="SDKLibraryException">When the internal error occurs and can not identify the cause.</exception>
         public StatusInfo AppReqExtResetCostCenter(AppReqExtResetCostCenter inputData, ref AppResExtResetCostCenter outputData)
         {
-            System.Reflection.MethodInfo methodInfo = System.Reflection.MethodInfo.GetCurrentMethod() as System.Reflection.MethodInfo;
-
             // Log (Trace)
-            SDKTrace.Trace("Call " + methodInfo.Name + " Method", m_MFPLogInfo);
+            SDKTrace.Trace("Call " + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // Check ANY_DEVICE specification.
             CheckAppReqParameter(inputData);
@@ -1882,10 +1868,8 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
         /// <exception cref="SDKLibraryException">When the internal error occurs and can not identify the cause.</exception>
         public StatusInfo AppReqExtUserLogout(AppReqExtUserLogout inputData, ref AppResExtUserLogout outputData)
         {
-            System.Reflection.MethodInfo methodInfo = System.Reflection.MethodInfo.GetCurrentMethod() as System.Reflection.MethodInfo;
-
             // Log (Trace)
-            SDKTrace.Trace("Call " + methodInfo.Name + " Method", m_MFPLogInfo);
+            SDKTrace.Trace("Call " + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // Check ANY_DEVICE specification.
             CheckAppReqParameter(inputData);
@@ -1928,7 +1912,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
         {
             // Check ANY_DEVICE specification.
             // ANY_DEVICE is not specified.
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 SDKLibraryInvalidOperationException sdkLibraryInvalidOperationException = new SDKLibraryInvalidOperationException("When ANY_DEVICE is specified, this method cannot be used.");
                 // Log (Fatal)
