@@ -22,19 +22,19 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtClearUse
 		/// <returns>This return an object of the UserList.</returns>
 		public UserList Clone()
 		{
-			UserList type = new UserList();
+			UserList instance = new UserList();
 			if (m_User != null)
 			{
-				type.User = new User[m_User.Length];
+				instance.User = new User[m_User.Length];
 				for (int i = 0; i < m_User.Length; i++)
 				{
 					if (m_User[i] != null)
 					{
-						type.User[i] = m_User[i].Clone();
+						instance.User[i] = m_User[i].Clone();
 					}
 				}
 			}
-			return type;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 UserList objects with each other.
@@ -45,36 +45,29 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtClearUse
 		{
 			if (obj != null)
 			{
-				if (obj != null)
+				if (m_User == null && obj.User != null || m_User != null && obj.User == null)
 				{
-					if (m_User == null && obj.User != null || m_User != null && obj.User == null)
+					return false;
+				}
+				if (m_User != null && obj.User != null)
+				{
+					if (m_User.Length != obj.User.Length)
 					{
 						return false;
 					}
-					if (m_User != null && obj.User != null)
+
+					for (int i = 0; i < m_User.Length; i++)
 					{
-						if (m_User.Length != obj.User.Length)
+						if (m_User[i] == null && obj.User[i] != null || 
+							m_User[i] != null && obj.User[i] == null)
 						{
 							return false;
 						}
-
-						for (int i = 0; i < m_User.Length; i++)
+						if (m_User[i] != null && obj.User[i] != null && !obj.User[i].Equals(m_User[i]))
 						{
-							if (m_User[i] == null && obj.User[i] != null || 
-								m_User[i] != null && obj.User[i] == null)
-							{
-								return false;
-							}
-							if (m_User[i] != null && obj.User[i] != null && !obj.User[i].Equals(m_User[i]))
-							{
-								return false;
-							}
+							return false;
 						}
 					}
-				}
-				else
-				{
-					return false;
 				}
 
 				return true;
@@ -107,14 +100,14 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtClearUse
 
 		/// <summary>Indicate the method that will remove item from User.
 		/// </summary>
-		/// <param name="target">The index number of the item that will be removed from User.</param>
-		public void RemoveAt(int target)
+		/// <param name="index">The index number of the item that will be removed from User.</param>
+		public void RemoveAt(int index)
 		{
 			if (m_User == null)
 			{
 				return;
 			}
-			if (target < 0 || target >= m_User.Length)
+			if (index < 0 || index >= m_User.Length)
 			{
 				return;
 			}
@@ -122,7 +115,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtClearUse
 			User[] newArray = new User[m_User.Length - 1];
 			for (int i = 0; i < m_User.Length; i++)
 			{
-				if (target != i)
+				if (index != i)
 				{
 					if (m_User[i] != null && n < newArray.Length)
 					{

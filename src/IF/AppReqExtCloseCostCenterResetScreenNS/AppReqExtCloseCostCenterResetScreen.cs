@@ -19,10 +19,10 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtCloseCos
 		/// <returns>This return an object of the ApplicationRegistration.</returns>
 		public ApplicationRegistration Clone()
 		{
-			ApplicationRegistration type = new ApplicationRegistration();
-			type.ID = m_ID;
-			type.No = m_No;
-			return type;
+			ApplicationRegistration instance = new ApplicationRegistration();
+			instance.ID = m_ID;
+			instance.No = m_No;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 ApplicationRegistration objects with each other.
@@ -105,16 +105,16 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtCloseCos
 		/// <returns>This return an object of the AppReqExtCloseCostCenterResetScreen.</returns>
 		public AppReqExtCloseCostCenterResetScreen Clone()
 		{
-			AppReqExtCloseCostCenterResetScreen type = new AppReqExtCloseCostCenterResetScreen();
+			AppReqExtCloseCostCenterResetScreen instance = new AppReqExtCloseCostCenterResetScreen();
 			if (m_FunctionVersion != null)
 			{
-				type.FunctionVersion = m_FunctionVersion.Clone();
+				instance.FunctionVersion = m_FunctionVersion.Clone();
 			}
 			if (m_ApplicationRegistration != null)
 			{
-				type.ApplicationRegistration = m_ApplicationRegistration.Clone();
+				instance.ApplicationRegistration = m_ApplicationRegistration.Clone();
 			}
-			return type;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 AppReqExtCloseCostCenterResetScreen objects with each other.

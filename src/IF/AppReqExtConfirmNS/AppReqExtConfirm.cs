@@ -18,9 +18,9 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtConfirmN
 		/// <returns>This return an object of the ApplicationRegistration.</returns>
 		public ApplicationRegistration Clone()
 		{
-			ApplicationRegistration type = new ApplicationRegistration();
-			type.No = m_No;
-			return type;
+			ApplicationRegistration instance = new ApplicationRegistration();
+			instance.No = m_No;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 ApplicationRegistration objects with each other.
@@ -92,17 +92,17 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtConfirmN
 		/// <returns>This return an object of the AppReqExtConfirm.</returns>
 		public AppReqExtConfirm Clone()
 		{
-			AppReqExtConfirm type = new AppReqExtConfirm();
+			AppReqExtConfirm instance = new AppReqExtConfirm();
 			if (m_FunctionVersion != null)
 			{
-				type.FunctionVersion = m_FunctionVersion.Clone();
+				instance.FunctionVersion = m_FunctionVersion.Clone();
 			}
 			if (m_ApplicationRegistration != null)
 			{
-				type.ApplicationRegistration = m_ApplicationRegistration.Clone();
+				instance.ApplicationRegistration = m_ApplicationRegistration.Clone();
 			}
-			type.Item = m_Item;
-			return type;
+			instance.Item = m_Item;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 AppReqExtConfirm objects with each other.

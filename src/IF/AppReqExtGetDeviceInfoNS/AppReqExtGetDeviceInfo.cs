@@ -41,12 +41,12 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetDevic
 		/// <returns>This return an object of the AppReqExtGetDeviceInfo.</returns>
 		public AppReqExtGetDeviceInfo Clone()
 		{
-			AppReqExtGetDeviceInfo type = new AppReqExtGetDeviceInfo();
+			AppReqExtGetDeviceInfo instance = new AppReqExtGetDeviceInfo();
 			if (m_FunctionVersion != null)
 			{
-				type.FunctionVersion = m_FunctionVersion.Clone();
+				instance.FunctionVersion = m_FunctionVersion.Clone();
 			}
-			return type;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 AppReqExtGetDeviceInfo objects with each other.

@@ -49,25 +49,25 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 		/// <returns>This return an object of the AppReqExtGetUserProperties.</returns>
 		public AppReqExtGetUserProperties Clone()
 		{
-			AppReqExtGetUserProperties type = new AppReqExtGetUserProperties();
+			AppReqExtGetUserProperties instance = new AppReqExtGetUserProperties();
 			if (m_FunctionVersion != null)
 			{
-				type.FunctionVersion = m_FunctionVersion.Clone();
+				instance.FunctionVersion = m_FunctionVersion.Clone();
 			}
 			if (m_OperatorInfo != null)
 			{
-				type.OperatorInfo = m_OperatorInfo.Clone();
+				instance.OperatorInfo = m_OperatorInfo.Clone();
 			}
-			type.GetDetailType = m_GetDetailType;
+			instance.GetDetailType = m_GetDetailType;
 			if (m_EachUserAcquisitionDetail != null)
 			{
-				type.EachUserAcquisitionDetail = m_EachUserAcquisitionDetail.Clone();
+				instance.EachUserAcquisitionDetail = m_EachUserAcquisitionDetail.Clone();
 			}
 			if (m_EachAttributeAcquisitionDetail != null)
 			{
-				type.EachAttributeAcquisitionDetail = m_EachAttributeAcquisitionDetail.Clone();
+				instance.EachAttributeAcquisitionDetail = m_EachAttributeAcquisitionDetail.Clone();
 			}
-			return type;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 AppReqExtGetUserProperties objects with each other.
@@ -162,10 +162,10 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 		/// <returns>This return an object of the EachAttributeAcquisitionDetail.</returns>
 		public EachAttributeAcquisitionDetail Clone()
 		{
-			EachAttributeAcquisitionDetail type = new EachAttributeAcquisitionDetail();
-			type.BoxInformation = m_BoxInformation;
-			type.CacheInformation = m_CacheInformation;
-			return type;
+			EachAttributeAcquisitionDetail instance = new EachAttributeAcquisitionDetail();
+			instance.BoxInformation = m_BoxInformation;
+			instance.CacheInformation = m_CacheInformation;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 EachAttributeAcquisitionDetail objects with each other.
@@ -226,12 +226,12 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 		/// <returns>This return an object of the EachUserAcquisitionDetail.</returns>
 		public EachUserAcquisitionDetail Clone()
 		{
-			EachUserAcquisitionDetail type = new EachUserAcquisitionDetail();
+			EachUserAcquisitionDetail instance = new EachUserAcquisitionDetail();
 			if (m_UserList != null)
 			{
-				type.UserList = m_UserList.Clone();
+				instance.UserList = m_UserList.Clone();
 			}
-			return type;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 EachUserAcquisitionDetail objects with each other.
@@ -277,9 +277,9 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 		/// <returns>This return an object of the OperatorInfo.</returns>
 		public OperatorInfo Clone()
 		{
-			OperatorInfo type = new OperatorInfo();
-			type.AuthKey = m_AuthKey;
-			return type;
+			OperatorInfo instance = new OperatorInfo();
+			instance.AuthKey = m_AuthKey;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 OperatorInfo objects with each other.
@@ -325,9 +325,9 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 		/// <returns>This return an object of the User.</returns>
 		public User Clone()
 		{
-			User type = new User();
-			type.ID = m_ID;
-			return type;
+			User instance = new User();
+			instance.ID = m_ID;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 User objects with each other.
@@ -376,19 +376,19 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 		/// <returns>This return an object of the UserList.</returns>
 		public UserList Clone()
 		{
-			UserList type = new UserList();
+			UserList instance = new UserList();
 			if (m_User != null)
 			{
-				type.User = new User[m_User.Length];
+				instance.User = new User[m_User.Length];
 				for (int i = 0; i < m_User.Length; i++)
 				{
 					if (m_User[i] != null)
 					{
-						type.User[i] = m_User[i].Clone();
+						instance.User[i] = m_User[i].Clone();
 					}
 				}
 			}
-			return type;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 UserList objects with each other.
@@ -399,36 +399,29 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 		{
 			if (obj != null)
 			{
-				if (obj != null)
+				if (m_User == null && obj.User != null || m_User != null && obj.User == null)
 				{
-					if (m_User == null && obj.User != null || m_User != null && obj.User == null)
+					return false;
+				}
+				if (m_User != null && obj.User != null)
+				{
+					if (m_User.Length != obj.User.Length)
 					{
 						return false;
 					}
-					if (m_User != null && obj.User != null)
+
+					for (int i = 0; i < m_User.Length; i++)
 					{
-						if (m_User.Length != obj.User.Length)
+						if (m_User[i] == null && obj.User[i] != null || 
+							m_User[i] != null && obj.User[i] == null)
 						{
 							return false;
 						}
-
-						for (int i = 0; i < m_User.Length; i++)
+						if (m_User[i] != null && obj.User[i] != null && !obj.User[i].Equals(m_User[i]))
 						{
-							if (m_User[i] == null && obj.User[i] != null || 
-								m_User[i] != null && obj.User[i] == null)
-							{
-								return false;
-							}
-							if (m_User[i] != null && obj.User[i] != null && !obj.User[i].Equals(m_User[i]))
-							{
-								return false;
-							}
+							return false;
 						}
 					}
-				}
-				else
-				{
-					return false;
 				}
 
 				return true;
@@ -461,14 +454,14 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 
 		/// <summary>Indicate the method that will remove item from User.
 		/// </summary>
-		/// <param name="target">The index number of the item that will be removed from User.</param>
-		public void RemoveAt(int target)
+		/// <param name="index">The index number of the item that will be removed from User.</param>
+		public void RemoveAt(int index)
 		{
 			if (m_User == null)
 			{
 				return;
 			}
-			if (target < 0 || target >= m_User.Length)
+			if (index < 0 || index >= m_User.Length)
 			{
 				return;
 			}
@@ -476,7 +469,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtGetUserP
 			User[] newArray = new User[m_User.Length - 1];
 			for (int i = 0; i < m_User.Length; i++)
 			{
-				if (target != i)
+				if (index != i)
 				{
 					if (m_User[i] != null && n < newArray.Length)
 					{

@@ -44,17 +44,17 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtLoginNS
 		/// <returns>This return an object of the AppReqExtLogin.</returns>
 		public AppReqExtLogin Clone()
 		{
-			AppReqExtLogin type = new AppReqExtLogin();
+			AppReqExtLogin instance = new AppReqExtLogin();
 			if (m_FunctionVersion != null)
 			{
-				type.FunctionVersion = m_FunctionVersion.Clone();
+				instance.FunctionVersion = m_FunctionVersion.Clone();
 			}
 			if (m_OperatorInfo != null)
 			{
-				type.OperatorInfo = m_OperatorInfo.Clone();
+				instance.OperatorInfo = m_OperatorInfo.Clone();
 			}
-			type.DeviceLock = m_DeviceLock;
-			return type;
+			instance.DeviceLock = m_DeviceLock;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 AppReqExtLogin objects with each other.
@@ -125,10 +125,10 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtLoginNS
 		/// <returns>This return an object of the OperatorInfo.</returns>
 		public OperatorInfo Clone()
 		{
-			OperatorInfo type = new OperatorInfo();
-			type.UserName = m_UserName;
-			type.UserPassword = m_UserPassword;
-			return type;
+			OperatorInfo instance = new OperatorInfo();
+			instance.UserName = m_UserName;
+			instance.UserPassword = m_UserPassword;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 OperatorInfo objects with each other.

@@ -43,16 +43,16 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtLogoutNS
 		/// <returns>This return an object of the AppReqExtLogout.</returns>
 		public AppReqExtLogout Clone()
 		{
-			AppReqExtLogout type = new AppReqExtLogout();
+			AppReqExtLogout instance = new AppReqExtLogout();
 			if (m_FunctionVersion != null)
 			{
-				type.FunctionVersion = m_FunctionVersion.Clone();
+				instance.FunctionVersion = m_FunctionVersion.Clone();
 			}
 			if (m_OperatorInfo != null)
 			{
-				type.OperatorInfo = m_OperatorInfo.Clone();
+				instance.OperatorInfo = m_OperatorInfo.Clone();
 			}
-			return type;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 AppReqExtLogout objects with each other.
@@ -110,9 +110,9 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtLogoutNS
 		/// <returns>This return an object of the OperatorInfo.</returns>
 		public OperatorInfo Clone()
 		{
-			OperatorInfo type = new OperatorInfo();
-			type.AuthKey = m_AuthKey;
-			return type;
+			OperatorInfo instance = new OperatorInfo();
+			instance.AuthKey = m_AuthKey;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 OperatorInfo objects with each other.

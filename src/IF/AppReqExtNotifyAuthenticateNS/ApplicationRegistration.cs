@@ -19,10 +19,10 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppReqExtNotifyAu
 		/// <returns>This return an object of the ApplicationRegistration.</returns>
 		public ApplicationRegistration Clone()
 		{
-			ApplicationRegistration type = new ApplicationRegistration();
-			type.ID = m_ID;
-			type.No = m_No;
-			return type;
+			ApplicationRegistration instance = new ApplicationRegistration();
+			instance.ID = m_ID;
+			instance.No = m_No;
+			return instance;
 		}
 
 		/// <summary>This is the method that is used to compare 2 ApplicationRegistration objects with each other.

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>AuthenticationDevice</returns>
         public AuthenticationDevice Clone()
         {
-            AuthenticationDevice data = new AuthenticationDevice();
-            return data;
+            return new AuthenticationDevice();
         }
     }
 }

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>AuthenticationInformation</returns>
         public AuthenticationInformation Clone()
         {
-            AuthenticationInformation data = new AuthenticationInformation();
-            return data;
+            return new AuthenticationInformation();
         }
     }
 }

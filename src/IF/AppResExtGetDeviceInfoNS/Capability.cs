@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>Capability</returns>
         public Capability Clone()
         {
-            Capability data = new Capability();
-            return data;
+            return new Capability();
         }
     }
 }

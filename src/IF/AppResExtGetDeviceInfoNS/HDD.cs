@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>HDD</returns>
         public HDD Clone()
         {
-            HDD data = new HDD();
-            return data;
+            return new HDD();
         }
     }
 }

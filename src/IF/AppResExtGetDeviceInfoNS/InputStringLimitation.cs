@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>InputStringLimitation</returns>
         public InputStringLimitation Clone()
         {
-            InputStringLimitation data = new InputStringLimitation();
-            return data;
+            return new InputStringLimitation();
         }
     }
 }

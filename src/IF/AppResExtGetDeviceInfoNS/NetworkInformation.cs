@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>NetworkInformation</returns>
         public NetworkInformation Clone()
         {
-            NetworkInformation data = new NetworkInformation();
-            return data;
+            return new NetworkInformation();
         }
     }
 }

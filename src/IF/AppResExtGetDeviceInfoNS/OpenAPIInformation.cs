@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>OpenAPIInformation</returns>
         public OpenAPIInformation Clone()
         {
-            OpenAPIInformation data = new OpenAPIInformation();
-            return data;
+            return new OpenAPIInformation();
         }
     }
 }

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>PanelInformation</returns>
         public PanelInformation Clone()
         {
-            PanelInformation data = new PanelInformation();
-            return data;
+            return new PanelInformation();
         }
     }
 }

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>PrintFunctionInformation</returns>
         public PrintFunctionInformation Clone()
         {
-            PrintFunctionInformation data = new PrintFunctionInformation();
-            return data;
+            return new PrintFunctionInformation();
         }
     }
 }

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>ScanFunctionInformation</returns>
         public ScanFunctionInformation Clone()
         {
-            ScanFunctionInformation data = new ScanFunctionInformation();
-            return data;
+            return new ScanFunctionInformation();
         }
     }
 }

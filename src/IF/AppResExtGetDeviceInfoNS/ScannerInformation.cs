@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>ScannerInformation</returns>
         public ScannerInformation Clone()
         {
-            ScannerInformation data = new ScannerInformation();
-            return data;
+            return new ScannerInformation();
         }
     }
 }

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>SupportFunction</returns>
         public SupportFunction Clone()
         {
-            SupportFunction data = new SupportFunction();
-            return data;
+            return new SupportFunction();
         }
     }
 }

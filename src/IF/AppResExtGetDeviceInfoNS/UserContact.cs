@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetDevic
         /// <returns>UserContact</returns>
         public UserContact Clone()
         {
-            UserContact data = new UserContact();
-            return data;
+            return new UserContact();
         }
     }
 }

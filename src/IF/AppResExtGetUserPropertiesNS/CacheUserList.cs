@@ -36,28 +36,23 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetUserP
         {
             if (obj != null)
             {
-                if (obj != null)
+                if ( (m_ID == null && obj.ID != null) || 
+                     (m_ID != null && obj.ID == null) )
+                    return (false);
+                if (m_ID != null && obj.ID != null)
                 {
-                    if ( (m_ID == null && obj.ID != null) || 
-                         (m_ID != null && obj.ID == null) )
+                    if (m_ID.Length != obj.ID.Length)
                         return (false);
-                    if (m_ID != null && obj.ID != null)
+                    for (int i = 0; i < m_ID.Length; i++)
                     {
-                        if (m_ID.Length != obj.ID.Length)
+                        if ( (m_ID[i] == null && obj.ID[i] != null) || 
+                             (m_ID[i] != null && obj.ID[i] == null) )
                             return (false);
-                        for (int i = 0; i < m_ID.Length; i++)
-                        {
-                            if ( (m_ID[i] == null && obj.ID[i] != null) || 
-                                 (m_ID[i] != null && obj.ID[i] == null) )
-                                return (false);
-                            if ( m_ID[i] != null && obj.ID[i] != null  &&
-                                 !obj.ID[i].Equals(m_ID[i]) )
-                                return (false);                
-                        }
+                        if ( m_ID[i] != null && obj.ID[i] != null  &&
+                             !obj.ID[i].Equals(m_ID[i]) )
+                            return (false);                
                     }
                 }
-                else
-                    return (false);
                 return (true);
             }
             return (false);
@@ -86,13 +81,13 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetUserP
         /// <summary>
         /// 配列型の変数から要素を削除する
         /// </summary>
-        public void RemoveAt(int target)
+        public void RemoveAt(int index)
         {
             if (m_ID == null)
             {
                 return;
             }
-            if ((target < 0) || (target >= m_ID.Length))
+            if ((index < 0) || (index >= m_ID.Length))
             {
                 return;
             }
@@ -100,7 +95,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetUserP
             string[] tmp = new string[m_ID.Length - 1];
             for (int i = 0; i < m_ID.Length; i++)
             {
-                if (target != i)
+                if (index != i)
                 {
                     if ((m_ID[i] != null) && (idx < tmp.Length))
                     {

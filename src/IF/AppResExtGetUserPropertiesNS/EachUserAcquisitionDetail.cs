@@ -38,28 +38,23 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetUserP
         {
             if (obj != null)
             {
-                if (obj != null)
+                if ( (m_AttributeInfoExistenceResult == null && obj.AttributeInfoExistenceResult != null) || 
+                     (m_AttributeInfoExistenceResult != null && obj.AttributeInfoExistenceResult == null) )
+                    return (false);
+                if (m_AttributeInfoExistenceResult != null && obj.AttributeInfoExistenceResult != null)
                 {
-                    if ( (m_AttributeInfoExistenceResult == null && obj.AttributeInfoExistenceResult != null) || 
-                         (m_AttributeInfoExistenceResult != null && obj.AttributeInfoExistenceResult == null) )
+                    if (m_AttributeInfoExistenceResult.Length != obj.AttributeInfoExistenceResult.Length)
                         return (false);
-                    if (m_AttributeInfoExistenceResult != null && obj.AttributeInfoExistenceResult != null)
+                    for (int i = 0; i < m_AttributeInfoExistenceResult.Length; i++)
                     {
-                        if (m_AttributeInfoExistenceResult.Length != obj.AttributeInfoExistenceResult.Length)
+                        if ( (m_AttributeInfoExistenceResult[i] == null && obj.AttributeInfoExistenceResult[i] != null) || 
+                             (m_AttributeInfoExistenceResult[i] != null && obj.AttributeInfoExistenceResult[i] == null) )
                             return (false);
-                        for (int i = 0; i < m_AttributeInfoExistenceResult.Length; i++)
-                        {
-                            if ( (m_AttributeInfoExistenceResult[i] == null && obj.AttributeInfoExistenceResult[i] != null) || 
-                                 (m_AttributeInfoExistenceResult[i] != null && obj.AttributeInfoExistenceResult[i] == null) )
-                                return (false);
-                            if ( m_AttributeInfoExistenceResult[i] != null && obj.AttributeInfoExistenceResult[i] != null  &&
-                                 !obj.AttributeInfoExistenceResult[i].Equals(m_AttributeInfoExistenceResult[i]) )
-                                return (false);                
-                        }
+                        if ( m_AttributeInfoExistenceResult[i] != null && obj.AttributeInfoExistenceResult[i] != null  &&
+                             !obj.AttributeInfoExistenceResult[i].Equals(m_AttributeInfoExistenceResult[i]) )
+                            return (false);                
                     }
                 }
-                else
-                    return (false);
                 return (true);
             }
             return (false);
@@ -88,13 +83,13 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetUserP
         /// <summary>
         /// 配列型の変数から要素を削除する
         /// </summary>
-        public void RemoveAt(int target)
+        public void RemoveAt(int index)
         {
             if (m_AttributeInfoExistenceResult == null)
             {
                 return;
             }
-            if ((target < 0) || (target >= m_AttributeInfoExistenceResult.Length))
+            if ((index < 0) || (index >= m_AttributeInfoExistenceResult.Length))
             {
                 return;
             }
@@ -102,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.AppResExtGetUserP
             AttributeInfoExistenceResult[] tmp = new AttributeInfoExistenceResult[m_AttributeInfoExistenceResult.Length - 1];
             for (int i = 0; i < m_AttributeInfoExistenceResult.Length; i++)
             {
-                if (target != i)
+                if (index != i)
                 {
                     if ((m_AttributeInfoExistenceResult[i] != null) && (idx < tmp.Length))
                     {

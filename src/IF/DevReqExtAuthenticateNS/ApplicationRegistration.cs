@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// ApplicationRegistrationクラスです。
     /// </summary>
@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         private string m_Node;
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// ApplicationRegistrationのコンストラクタです。
         /// </summary>
@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -31,14 +31,14 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         // }}}
         public ApplicationRegistration Clone()
         {
-            ApplicationRegistration sv = new ApplicationRegistration();
-            sv.Node = m_Node;
+            ApplicationRegistration instance = new ApplicationRegistration();
+            instance.Node = m_Node;
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：Node
         /// </summary>

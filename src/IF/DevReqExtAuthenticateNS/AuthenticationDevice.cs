@@ -3,14 +3,14 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// AuthenticationDevice class.
     /// </summary>
     // }}}
     public class AuthenticationDevice
     {
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Constructor of AuthenticationDevice.
         /// </summary>
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Create a clone.
         /// </summary>
@@ -28,13 +28,13 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         // }}}
         public AuthenticationDevice Clone()
         {
-            AuthenticationDevice sv = new AuthenticationDevice();
+            AuthenticationDevice instance = new AuthenticationDevice();
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Check whether the instances are equal.
         /// </summary>

@@ -9,7 +9,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.UserAuthorityN
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// 機器からAPIサーバーにユーザ認証要求する電文です。
     /// </summary>
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         private UserAuthority m_UserAuthority;
         private string m_SimpleAuthenticationRequest;
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// DevReqExtAuthenticateのコンストラクタです。
         /// </summary>
@@ -53,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
             m_UserAuthority = null;
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// DevReqExtAuthenticateを文字列にシリアライズします。
         /// </summary>
@@ -64,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// 文字列からデシリアライズします。
         /// </summary>
@@ -77,7 +77,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -85,60 +85,60 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         // }}}
         public DevReqExtAuthenticate Clone()
         {
-            DevReqExtAuthenticate sv = new DevReqExtAuthenticate();
+            DevReqExtAuthenticate instance = new DevReqExtAuthenticate();
 
             if (m_FunctionVersion != null)
             {
-                sv.FunctionVersion = m_FunctionVersion.Clone();
+                instance.FunctionVersion = m_FunctionVersion.Clone();
             }
             if (m_ApplicationRegistration != null)
             {
-                sv.ApplicationRegistration = m_ApplicationRegistration.Clone();
+                instance.ApplicationRegistration = m_ApplicationRegistration.Clone();
             }
             if (m_DeviceInformation != null)
             {
-                sv.DeviceInformation = m_DeviceInformation.Clone();
+                instance.DeviceInformation = m_DeviceInformation.Clone();
             }
             if (m_User != null)
             {
-                sv.User = m_User.Clone();
+                instance.User = m_User.Clone();
             }
-            sv.Langcode = m_Langcode;
+            instance.Langcode = m_Langcode;
             if (m_CustomAuthValue != null)
             {
-                sv.CustomAuthValue = m_CustomAuthValue.Clone();
+                instance.CustomAuthValue = m_CustomAuthValue.Clone();
             }
             if (m_AuthenticationDevice != null)
             {
-                sv.AuthenticationDevice = m_AuthenticationDevice.Clone();
+                instance.AuthenticationDevice = m_AuthenticationDevice.Clone();
             }
-            sv.FileName = m_FileName;
-            sv.theSignedForm = m_theSignedForm;
-            sv.FileStream = m_FileStream;
+            instance.FileName = m_FileName;
+            instance.theSignedForm = m_theSignedForm;
+            instance.FileStream = m_FileStream;
             if (m_AnyParameterList != null)
             {
-                sv.AnyParameterList = m_AnyParameterList.Clone();
+                instance.AnyParameterList = m_AnyParameterList.Clone();
             }
             if (m_ExtUserAttributeInfo != null)
             {
-                sv.ExtUserAttributeInfo = m_ExtUserAttributeInfo.Clone();
+                instance.ExtUserAttributeInfo = m_ExtUserAttributeInfo.Clone();
             }
-            sv.AuthenticationForm = m_AuthenticationForm;
+            instance.AuthenticationForm = m_AuthenticationForm;
             if (m_AuthParameterList != null)
             {
-                sv.AuthParameterList = m_AuthParameterList.Clone();
+                instance.AuthParameterList = m_AuthParameterList.Clone();
             }
             if (m_UserAuthority != null)
             {
-                sv.UserAuthority = m_UserAuthority.Clone();
+                instance.UserAuthority = m_UserAuthority.Clone();
             }
-            sv.SimpleAuthenticationRequest = m_SimpleAuthenticationRequest;
+            instance.SimpleAuthenticationRequest = m_SimpleAuthenticationRequest;
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -319,7 +319,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：FunctionVersion
         /// </summary>
@@ -331,7 +331,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：ApplicationRegistration
         /// </summary>
@@ -343,7 +343,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：DeviceInformation
         /// </summary>
@@ -355,7 +355,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：User
         /// </summary>
@@ -367,7 +367,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：Langcode
         /// </summary>
@@ -379,7 +379,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：CustomAuthValue
         /// </summary>
@@ -391,7 +391,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：AuthenticationDevice
         /// </summary>
@@ -403,7 +403,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：FileName
         /// </summary>
@@ -415,7 +415,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：theSignedForm
         /// </summary>
@@ -427,7 +427,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：FileStream
         /// </summary>
@@ -440,7 +440,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：AnyParameterList
         /// </summary>
@@ -452,7 +452,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：ExtUserAttributeInfo
         /// </summary>
@@ -464,7 +464,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：AuthenticationForm
         /// </summary>
@@ -476,7 +476,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：AuthParameterList
         /// </summary>
@@ -488,7 +488,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：UserAuthority
         /// </summary>
@@ -500,7 +500,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：SimpleAuthenticationRequest
         /// </summary>

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// DeviceInformationクラスです。
     /// </summary>
@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         private string m_DeviceID;
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// DeviceInformationのコンストラクタです。
         /// </summary>
@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -31,14 +31,14 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         // }}}
         public DeviceInformation Clone()
         {
-            DeviceInformation sv = new DeviceInformation();
-            sv.DeviceID = m_DeviceID;
+            DeviceInformation instance = new DeviceInformation();
+            instance.DeviceID = m_DeviceID;
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：DeviceID
         /// </summary>

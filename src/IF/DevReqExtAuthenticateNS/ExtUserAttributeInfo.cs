@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// ExtUserAttributeInfoクラスです。
     /// </summary>
@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         private string m_PhoneNumber;
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// ExtUserAttributeInfoのコンストラクタです。
         /// </summary>
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -36,19 +36,19 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         // }}}
         public ExtUserAttributeInfo Clone()
         {
-            ExtUserAttributeInfo sv = new ExtUserAttributeInfo();
-            sv.EmployeeId = m_EmployeeId;
-            sv.UserName = m_UserName;
-            sv.DivisionName = m_DivisionName;
-            sv.CompanyName = m_CompanyName;
-            sv.MailAddress = m_MailAddress;
-            sv.PhoneNumber = m_PhoneNumber;
+            ExtUserAttributeInfo instance = new ExtUserAttributeInfo();
+            instance.EmployeeId = m_EmployeeId;
+            instance.UserName = m_UserName;
+            instance.DivisionName = m_DivisionName;
+            instance.CompanyName = m_CompanyName;
+            instance.MailAddress = m_MailAddress;
+            instance.PhoneNumber = m_PhoneNumber;
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -129,7 +129,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：EmployeeId
         /// </summary>

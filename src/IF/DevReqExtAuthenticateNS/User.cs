@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenticateNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// Userクラスです。
     /// </summary>
@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         private string m_Name;
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Userのコンストラクタです。
         /// </summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -32,14 +32,14 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         // }}}
         public User Clone()
         {
-            User sv = new User();
-            sv.Name = m_Name;
+            User instance = new User();
+            instance.Name = m_Name;
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtAuthenti
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：Name
         /// </summary>

@@ -4,7 +4,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersio
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmConnectNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// 機器からAPIサーバーに接続確認する要求電文です。
     /// </summary>
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmC
         private ApplicationRegistration m_ApplicationRegistration;
         private DeviceInformation m_DeviceInformation;
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// DevReqExtConfirmConnectのコンストラクタです。
         /// </summary>
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmC
             m_DeviceInformation = null;
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// DevReqExtConfirmConnectを文字列にシリアライズします。
         /// </summary>
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmC
             return base.XmlSerialize();
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// 文字列からデシリアライズします。
         /// </summary>
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmC
             return (DevReqExtConfirmConnect)base.XmlDeserialize(s);
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -58,24 +58,24 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmC
         // }}}
         public DevReqExtConfirmConnect Clone()
         {
-            DevReqExtConfirmConnect sv = new DevReqExtConfirmConnect();
+            DevReqExtConfirmConnect instance = new DevReqExtConfirmConnect();
 
             if (m_FunctionVersion != null)
             {
-                sv.FunctionVersion = m_FunctionVersion.Clone();
+                instance.FunctionVersion = m_FunctionVersion.Clone();
             }
             if (m_ApplicationRegistration != null)
             {
-                sv.ApplicationRegistration = m_ApplicationRegistration.Clone();
+                instance.ApplicationRegistration = m_ApplicationRegistration.Clone();
             }
             if (m_DeviceInformation != null)
             {
-                sv.DeviceInformation = m_DeviceInformation.Clone();
+                instance.DeviceInformation = m_DeviceInformation.Clone();
             }
-            return sv;
+            return instance;
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -124,7 +124,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmC
             }
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：FunctionVersion
         /// </summary>
@@ -135,7 +135,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmC
             get { return m_FunctionVersion; }
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：ApplicationRegistration
         /// </summary>
@@ -146,7 +146,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtConfirmC
             get { return m_ApplicationRegistration; }
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：DeviceInformation
         /// </summary>

@@ -5,7 +5,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersio
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccountMapNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// 機器からAPIサーバーに部門KEY情報を取得する電文です。
     /// </summary>
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         private AccountMapType m_AccountMapType;
         private FaxMapRequest m_FaxMapRequest;
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// DevReqExtGetAccountMapのコンストラクタです。
         /// </summary>
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// DevReqExtGetAccountMapを文字列にシリアライズします。
         /// </summary>
@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// 文字列からデシリアライズします。
         /// </summary>
@@ -61,7 +61,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -69,39 +69,39 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         // }}}
         public DevReqExtGetAccountMap Clone()
         {
-            DevReqExtGetAccountMap sv = new DevReqExtGetAccountMap();
+            DevReqExtGetAccountMap instance = new DevReqExtGetAccountMap();
 
             if (m_FunctionVersion != null)
             {
-                sv.FunctionVersion = m_FunctionVersion.Clone();
+                instance.FunctionVersion = m_FunctionVersion.Clone();
             }
             if (m_ApplicationRegistration != null)
             {
-                sv.ApplicationRegistration = m_ApplicationRegistration.Clone();
+                instance.ApplicationRegistration = m_ApplicationRegistration.Clone();
             }
             if (m_DeviceInformation != null)
             {
-                sv.DeviceInformation = m_DeviceInformation.Clone();
+                instance.DeviceInformation = m_DeviceInformation.Clone();
             }
             if (m_User != null)
             {
-                sv.User = m_User.Clone();
+                instance.User = m_User.Clone();
             }
-            sv.CostCenterID = m_CostCenterID;
+            instance.CostCenterID = m_CostCenterID;
             if (m_AccountMapType != null)
             {
-                sv.AccountMapType = m_AccountMapType.Clone();
+                instance.AccountMapType = m_AccountMapType.Clone();
             }
             if (m_FaxMapRequest != null)
             {
-                sv.FaxMapRequest = m_FaxMapRequest.Clone();
+                instance.FaxMapRequest = m_FaxMapRequest.Clone();
             }
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -192,7 +192,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：FunctionVersion
         /// </summary>
@@ -204,7 +204,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：ApplicationRegistration
         /// </summary>
@@ -216,7 +216,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：DeviceInformation
         /// </summary>
@@ -228,7 +228,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：User
         /// </summary>
@@ -240,7 +240,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：CostCenterID
         /// </summary>
@@ -252,7 +252,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：AccountMapType
         /// </summary>
@@ -264,7 +264,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：FaxMapRequest
         /// </summary>

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccountMapNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// FaxMapRequestクラスです。
     /// </summary>
@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         private string m_LineNumber;
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// FaxMapRequestのコンストラクタです。
         /// </summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -32,15 +32,15 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         // }}}
         public FaxMapRequest Clone()
         {
-            FaxMapRequest sv = new FaxMapRequest();
-            sv.PhoneNumber = m_PhoneNumber;
-            sv.LineNumber = m_LineNumber;
+            FaxMapRequest instance = new FaxMapRequest();
+            instance.PhoneNumber = m_PhoneNumber;
+            instance.LineNumber = m_LineNumber;
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -80,7 +80,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：PhoneNumber
         /// </summary>
@@ -92,7 +92,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：LineNumber
         /// </summary>

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccountMapNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// Userクラスです。
     /// </summary>
@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         private string m_ID;
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Userのコンストラクタです。
         /// </summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -32,14 +32,14 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         // }}}
         public User Clone()
         {
-            User sv = new User();
-            sv.ID = m_ID;
+            User instance = new User();
+            instance.ID = m_ID;
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetAccou
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：ID
         /// </summary>

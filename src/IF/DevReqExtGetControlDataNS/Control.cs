@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetControlDataNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// Controlクラスです。
     /// </summary>
@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
         private string m_ID;
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Controlのコンストラクタです。
         /// </summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// クローンを作成します。
         /// </summary>
@@ -32,14 +32,14 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
         // }}}
         public Control Clone()
         {
-            Control sv = new Control();
-            sv.ID = m_ID;
+            Control instance = new Control();
+            instance.ID = m_ID;
 
-            return sv;
+            return instance;
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// インスタンスが等しいか判定します。
         /// </summary>
@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
         }
 
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// プロパティ：ID
         /// </summary>

@@ -4,7 +4,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersio
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetControlDataNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// Request message with which the device requests control data.
     /// </summary>
@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
         private DeviceInformation m_DeviceInformation;
         private Control m_Control;
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Constructor of DevReqExtGetControlData.
         /// </summary>
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
             m_Control = null;
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Serializes DevReqExtGetControlData into an XML string.
         /// </summary>
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
             return base.XmlSerialize();
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Property: FunctionVersion
         /// </summary>
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
             get { return m_FunctionVersion; }
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Property: ApplicationRegistration
         /// </summary>
@@ -62,7 +62,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
             get { return m_ApplicationRegistration; }
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Property: DeviceInformation
         /// </summary>
@@ -73,7 +73,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetContr
             get { return m_DeviceInformation; }
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Property: Control
         /// </summary>

@@ -4,7 +4,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersio
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetCostCenterResetScreenNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// Request message with which the device requests the Cost Center reset screen.
     /// </summary>
@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetCostC
     {
         private FunctionVersion m_FunctionVersion;
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Constructor of DevReqExtGetCostCenterResetScreen.
         /// </summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetCostC
             m_FunctionVersion = null;
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Serializes DevReqExtGetCostCenterResetScreen into an XML string.
         /// </summary>
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetCostC
             return base.XmlSerialize();
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Property: FunctionVersion
         /// </summary>

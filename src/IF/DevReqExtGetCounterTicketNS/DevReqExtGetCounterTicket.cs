@@ -4,7 +4,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersio
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetCounterTicketNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// Request message with which the device requests counter information.
     /// </summary>
@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetCount
     {
         private FunctionVersion m_FunctionVersion;
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Constructor of DevReqExtGetCounterTicket.
         /// </summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetCount
             m_FunctionVersion = null;
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Serializes DevReqExtGetCounterTicket into an XML string.
         /// </summary>
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetCount
             return base.XmlSerialize();
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Property: FunctionVersion
         /// </summary>

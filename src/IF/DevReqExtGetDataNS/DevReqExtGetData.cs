@@ -4,7 +4,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersio
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetDataNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// Request message with which the device requests data from the application.
     /// </summary>
@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetDataN
     {
         private FunctionVersion m_FunctionVersion;
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Constructor of DevReqExtGetData.
         /// </summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetDataN
             m_FunctionVersion = null;
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Serializes DevReqExtGetData into an XML string.
         /// </summary>
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetDataN
             return base.XmlSerialize();
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Property: FunctionVersion
         /// </summary>

@@ -4,7 +4,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersio
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetFunctionLimitationNS
 {
-    // xmldox {{{
+    // xmldoc {{{
     /// <summary>
     /// Request message with which the device requests access restriction information.
     /// </summary>
@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetFunct
     {
         private FunctionVersion m_FunctionVersion;
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Constructor of DevReqExtGetFunctionLimitation.
         /// </summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetFunct
             m_FunctionVersion = null;
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Serializes DevReqExtGetFunctionLimitation into an XML string.
         /// </summary>
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtGetFunct
             return base.XmlSerialize();
         }
 
-        // xmldox {{{
+        // xmldoc {{{
         /// <summary>
         /// Property: FunctionVersion
         /// </summary>

@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtReturnCo
         /// Desrializes an XML string into own contents.
         /// </summary>
         /// <param name="s">XML string contents this class. Produced by XmlSerialize().</param>
-        /// <returns>An instance with SoapMessage.XmlDeserialize()ã€‚</returns>
+        /// <returns>An instance with DataModelsBase.XmlDeserialize().</returns>
         public DevReqExtReturnCounterTicket XmlDeserialize(string s)
         {
             return (DevReqExtReturnCounterTicket)base.XmlDeserialize(s);
@@ -94,7 +94,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtReturnCo
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(DevReqExtReturnCounterTicket obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_FunctionVersion && null != obj.FunctionVersion) ||
                     (null != this.m_FunctionVersion && null == obj.FunctionVersion)) {
                     return false;
@@ -245,7 +245,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtReturnCo
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(Rental obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_PrintLimitation && null != obj.PrintLimitation) ||
                     (null != this.m_PrintLimitation && null == obj.PrintLimitation)) {
                     return false;
@@ -330,7 +330,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtReturnCo
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(User obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_ID && null != obj.ID) ||
                     (null != this.m_ID && null == obj.ID)) {
                     return false;

@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtSetDefau
         /// Desrializes an XML string into own contents.
         /// </summary>
         /// <param name="s">XML string contents this class. Produced by XmlSerialize().</param>
-        /// <returns>An instance with SoapMessage.XmlDeserialize()ã€‚</returns>
+        /// <returns>An instance with DataModelsBase.XmlDeserialize().</returns>
         public DevReqExtSetDefaultApplication XmlDeserialize(string s)
         {
             return (DevReqExtSetDefaultApplication)base.XmlDeserialize(s);
@@ -97,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtSetDefau
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(DevReqExtSetDefaultApplication obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_FunctionVersion && null != obj.FunctionVersion) ||
                     (null != this.m_FunctionVersion && null == obj.FunctionVersion)) {
                     return false;
@@ -253,7 +253,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtSetDefau
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(Track obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_ID && null != obj.ID) ||
                     (null != this.m_ID && null == obj.ID)) {
                     return false;
@@ -322,7 +322,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtSetDefau
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(User obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_ID && null != obj.ID) ||
                     (null != this.m_ID && null == obj.ID)) {
                     return false;

@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtSetMyPan
         /// Desrializes an XML string into own contents.
         /// </summary>
         /// <param name="s">XML string contents this class. Produced by XmlSerialize().</param>
-        /// <returns>An instance with SoapMessage.XmlDeserialize()ã€‚</returns>
+        /// <returns>An instance with DataModelsBase.XmlDeserialize().</returns>
         public DevReqExtSetMyPanelInfo XmlDeserialize(string s)
         {
             return (DevReqExtSetMyPanelInfo)base.XmlDeserialize(s);
@@ -91,7 +91,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtSetMyPan
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(DevReqExtSetMyPanelInfo obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_FunctionVersion && null != obj.FunctionVersion) ||
                     (null != this.m_FunctionVersion && null == obj.FunctionVersion)) {
                     return false;
@@ -230,7 +230,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtSetMyPan
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(User obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_ID && null != obj.ID) ||
                     (null != this.m_ID && null == obj.ID)) {
                     return false;

@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevReqExtSetMyPan
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(DeviceInformation obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_DeviceID && null != obj.DeviceID) ||
                     (null != this.m_DeviceID && null == obj.DeviceID)) {
                     return false;

@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevResExtAuthenti
         /// <param name="obj">Target to be compared.</param>
         /// <returns>True if this instance and obj are identical, or false.</returns>
         public bool Equals(AuthenticationState obj) {
-            if ((object)obj != null) {
+            if (obj != null) {
                 if ((null ==this.m_State && null != obj.State) ||
                     (null != this.m_State && null == obj.State)) {
                     return false;

@@ -1,8 +1,5 @@
 using System;
 
-using BoxInformationNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUserPropertiesResultNS.BoxInformation;
-using CacheInformationNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUserPropertiesResultNS.CacheInformation;
-
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUserPropertiesResultNS
 {
 	// ProcessResult

@@ -59,40 +59,33 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUse
 			if( obj != null )
 			{
 				// UserInformation
-				if( obj is ProcessResultInfo )
+				if( (m_UserInformation == null && obj.UserInformation != null) ||
+					(m_UserInformation != null && obj.UserInformation == null) )
 				{
-					if( (m_UserInformation == null && obj.UserInformation != null) ||
-						(m_UserInformation != null && obj.UserInformation == null) )
+					return false;
+				}
+				else if( m_UserInformation != null && obj.UserInformation != null )
+				{
+					if( m_UserInformation.Length != obj.UserInformation.Length )
 					{
 						return false;
 					}
-					else if( m_UserInformation != null && obj.UserInformation != null )
+					
+					for( int i = 0; i < m_UserInformation.Length; i++ )
 					{
-						if( m_UserInformation.Length != obj.UserInformation.Length )
+						if( (m_UserInformation[i] == null && obj.UserInformation[i] != null) ||
+							(m_UserInformation[i] != null && obj.UserInformation[i] == null) )
 						{
 							return false;
 						}
-						
-						for( int i = 0; i < m_UserInformation.Length; i++ )
+						else if( m_UserInformation[i] != null && obj.UserInformation[i] != null )
 						{
-							if( (m_UserInformation[i] == null && obj.UserInformation[i] != null) ||
-								(m_UserInformation[i] != null && obj.UserInformation[i] == null) )
+							if( !obj.UserInformation[i].Equals(m_UserInformation[i]) )
 							{
 								return false;
 							}
-							else if( m_UserInformation[i] != null && obj.UserInformation[i] != null )
-							{
-								if( !obj.UserInformation[i].Equals(m_UserInformation[i]) )
-								{
-									return false;
-								}
-							}
 						}
 					}
-				}
-				else
-				{
-					return false;
 				}
 
 				return true;
@@ -133,7 +126,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUse
 		/// <summary>
 		/// array削除メソッドです
 		/// </summary>
-		public void RemoveAt(int target)
+		public void RemoveAt(int index)
 		{
 			// array check
 			if(m_UserInformation == null)
@@ -141,7 +134,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUse
 				return;
 			}
 			// index check
-			if(target < 0 || target >= m_UserInformation.Length)
+			if(index < 0 || index >= m_UserInformation.Length)
 			{
 				return;
 			}
@@ -151,7 +144,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtClearUse
 			UserInformation[] newArray = new UserInformation[m_UserInformation.Length-1];
 			for(int i = 0; i < m_UserInformation.Length; i++)
 			{
-				if(target != i)
+				if(index != i)
 				{
 					if(m_UserInformation[i] != null && j < newArray.Length)
 					{

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtLogoutNotificationNS;
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtLogoutNotificationNS
 {
 	/// <summary>DevRptExtLogoutNotificationNS.ApplicationRegistration</summary>
@@ -135,7 +134,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtLogoutNo
 		/// <summary>Compare equals</summary>
 		public bool Equals(DevRptExtLogoutNotification obj)
 		{
-			if ((object)obj != null)
+			if (obj != null)
 			{
 				if (m_FunctionVersion == null && obj.FunctionVersion != null || m_FunctionVersion != null && obj.FunctionVersion == null)
 					return false;

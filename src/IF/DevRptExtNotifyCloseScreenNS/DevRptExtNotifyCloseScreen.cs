@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifyCloseScreenNS;
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifyCloseScreenNS
 {
 	/// <summary>DevRptExtNotifyCloseScreenNS.ApplicationRegistration</summary>
@@ -196,7 +194,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifyCl
 		/// <summary>Compare equals</summary>
 		public bool Equals(DevRptExtNotifyCloseScreen obj)
 		{
-			if ((object)obj != null)
+			if (obj != null)
 			{
 				if (m_FunctionVersion == null && obj.FunctionVersion != null || m_FunctionVersion != null && obj.FunctionVersion == null)
 					return false;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifyCostCenterResettingResultNS;
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifyCostCenterResettingResultNS
 {
 	/// <summary>DevRptExtNotifyCostCenterResettingResultNS.ApplicationRegistration</summary>
@@ -136,7 +135,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifyCo
 		/// <summary>Compare equals</summary>
 		public bool Equals(DevRptExtNotifyCostCenterResettingResult obj)
 		{
-			if ((object)obj != null)
+			if (obj != null)
 			{
 				if (m_FunctionVersion == null && obj.FunctionVersion != null || m_FunctionVersion != null && obj.FunctionVersion == null)
 					return false;

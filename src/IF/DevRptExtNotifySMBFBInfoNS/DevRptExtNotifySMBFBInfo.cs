@@ -4,7 +4,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.CustomValueNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifySMBFBInfoNS;
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifySMBFBInfoNS
 {
 	/// <summary>DevRptExtNotifySMBFBInfoNS.ApplicationRegistration</summary>
@@ -141,7 +140,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifySM
 		/// <summary>Compare equals</summary>
 		public bool Equals(DevRptExtNotifySMBFBInfo obj)
 		{
-			if ((object)obj != null)
+			if (obj != null)
 			{
 				if (m_FunctionVersion == null && obj.FunctionVersion != null || m_FunctionVersion != null && obj.FunctionVersion == null)
 					return false;

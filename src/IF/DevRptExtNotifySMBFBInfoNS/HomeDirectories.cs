@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.DevRptExtNotifySM
 		/// <summary>Clone</summary>
 		public HomeDirectories Clone()
 		{
-			HomeDirectories tgt = new HomeDirectories();
-			return tgt;
+			return new HomeDirectories();
 		}
 		
 		/// <summary>Compare equals</summary>

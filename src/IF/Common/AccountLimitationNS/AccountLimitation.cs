@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.AccountLim
         /// <returns>AccountLimitation</returns>
         public AccountLimitation Clone()
         {
-            AccountLimitation data = new AccountLimitation();
-            return data;
+            return new AccountLimitation();
         }
 
         /// <summary>

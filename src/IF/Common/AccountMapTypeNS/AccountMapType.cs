@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.AccountMap
         /// <returns>AccountMapType</returns>
         public AccountMapType Clone()
         {
-            AccountMapType data = new AccountMapType();
-            return data;
+            return new AccountMapType();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.AnyParamet
         /// <returns>AnyParameterList</returns>
         public AnyParameterList Clone()
         {
-            AnyParameterList data = new AnyParameterList();
-            return data;
+            return new AnyParameterList();
         }
 
         /// <summary>

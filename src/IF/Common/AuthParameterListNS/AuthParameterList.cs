@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.AuthParame
         /// <returns>AuthParameterList</returns>
         public AuthParameterList Clone()
         {
-            AuthParameterList data = new AuthParameterList();
-            return data;
+            return new AuthParameterList();
         }
 
         /// <summary>

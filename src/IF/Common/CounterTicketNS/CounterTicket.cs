@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.CounterTic
         /// <returns>CounterTicket</returns>
         public CounterTicket Clone()
         {
-            CounterTicket data = new CounterTicket();
-            return data;
+            return new CounterTicket();
         }
 
         /// <summary>

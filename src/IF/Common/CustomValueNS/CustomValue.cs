@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.CustomValu
         /// <returns>CustomValue</returns>
         public CustomValue Clone()
         {
-            CustomValue data = new CustomValue();
-            return data;
+            return new CustomValue();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.DefaultApp
         /// <returns>DefaultApplicationInfo</returns>
         public DefaultApplicationInfo Clone()
         {
-            DefaultApplicationInfo data = new DefaultApplicationInfo();
-            return data;
+            return new DefaultApplicationInfo();
         }
 
         /// <summary>

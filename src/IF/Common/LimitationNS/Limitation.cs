@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.Limitation
         /// <returns>Limitation</returns>
         public Limitation Clone()
         {
-            Limitation data = new Limitation();
-            return data;
+            return new Limitation();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.MessageNS
         /// <returns>Message</returns>
         public Message Clone()
         {
-            Message data = new Message();
-            return data;
+            return new Message();
         }
 
         /// <summary>

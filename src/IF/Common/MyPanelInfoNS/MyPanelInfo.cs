@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.MyPanelInf
         /// <returns>MyPanelInfo</returns>
         public MyPanelInfo Clone()
         {
-            MyPanelInfo data = new MyPanelInfo();
-            return data;
+            return new MyPanelInfo();
         }
 
         /// <summary>

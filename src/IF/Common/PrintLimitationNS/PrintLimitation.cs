@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.PrintLimit
         /// <returns>PrintLimitation</returns>
         public PrintLimitation Clone()
         {
-            PrintLimitation data = new PrintLimitation();
-            return data;
+            return new PrintLimitation();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.SslSetting
         /// <returns>SslSetting</returns>
         public SslSetting Clone()
         {
-            SslSetting data = new SslSetting();
-            return data;
+            return new SslSetting();
         }
 
         /// <summary>

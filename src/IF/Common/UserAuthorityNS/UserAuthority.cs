@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.UserAuthor
         /// <returns>UserAuthority</returns>
         public UserAuthority Clone()
         {
-            UserAuthority data = new UserAuthority();
-            return data;
+            return new UserAuthority();
         }
 
         /// <summary>

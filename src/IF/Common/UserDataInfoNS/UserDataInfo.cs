@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.UserDataIn
         /// <returns>UserDataInfo</returns>
         public UserDataInfo Clone()
         {
-            UserDataInfo data = new UserDataInfo();
-            return data;
+            return new UserDataInfo();
         }
 
         /// <summary>

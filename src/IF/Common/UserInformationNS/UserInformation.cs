@@ -21,8 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library.IF.Common.UserInform
         /// <returns>UserInformation</returns>
         public UserInformation Clone()
         {
-            UserInformation data = new UserInformation();
-            return data;
+            return new UserInformation();
         }
 
         /// <summary>
