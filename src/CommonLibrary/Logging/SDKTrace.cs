@@ -31,9 +31,9 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             Write("FATAL", 1, message, logInfo);
         }
 
-        private static void Write(string level, int outputType, string message, MFPLogInfo logInfo)
+        private static void Write(string level, int minimumOutputType, string message, MFPLogInfo logInfo)
         {
-            if (logInfo == null || logInfo.OutputType < outputType)
+            if (logInfo == null || logInfo.OutputType < minimumOutputType)
             {
                 return;
             }
