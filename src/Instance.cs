@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 
 // このプログラム内で定義しているクラスの名前空間の指定
@@ -62,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
                 // return
                 return null;
             }
-            return (object[])obj;
+            return obj as object[] ?? ((Array)obj).Cast<object>().ToArray();
         }
     }
 }

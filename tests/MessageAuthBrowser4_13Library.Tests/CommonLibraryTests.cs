@@ -88,6 +88,7 @@ namespace MessageAuthBrowser4_13Library.Tests
 
             object[] parts = instance.Separate(new string[] { "a", "b" });
             Assert.Equal(new object[] { "a", "b" }, parts);
+            Assert.Equal(new object[] { 1, 2 }, instance.Separate(new int[] { 1, 2 }));
             Assert.Null(instance.Separate("not an array"));
         }
     }
