@@ -218,9 +218,9 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_13Library
             }));
             WebApplication application = builder.Build();
             application.Run(this.Receive);
+            this.m_AddressInfo = addressInfo;
             application.StartAsync().GetAwaiter().GetResult();
 
-            this.m_AddressInfo = addressInfo;
             this.m_Application = application;
         }
 
